@@ -13,9 +13,9 @@ public class loding : MonoBehaviour {
     /// </summary>
     void Start () {
         StartCoroutine(bulss());
-        // Integer Random.Range excludes the max, so k is 0 to 9. Checks run top-down, so a branch
+        // Integer Random.Range excludes the max, so k is 0 to 10. Checks run top-down, so a branch
         // gets k only if no earlier one matched, and 0 and 1 both reach the final else.
-        k = Random.Range(0, 10);
+        k = Random.Range(0, 11);
         if (k > 9)
         {
             bg.color = Color.black;
