@@ -71,7 +71,7 @@ public class gamepoint : MonoBehaviour {
 		PlayerPrefs.SetInt ("hap", 0);
 		PlayerPrefs.SetInt ("cha", 0);
 		Todayn = 1; 
-		// The cash at scene start is the base for total profit and for the record comparison.
+		// The cash at scene start is the base for total profit.
 		firstmoney = PlayerPrefs.GetInt ("money");
 		// Each sector's weekly trend is drawn once per scene, 1..3 since the int max is exclusive.
 		// nextdays applies it every day: 1 is -3%, 2 unchanged, 3 is +3%. Sectors are stocks 0-2,
@@ -136,9 +136,8 @@ public class gamepoint : MonoBehaviour {
 			// total spent. The /0.01 then *0.01 rounds to two decimals, e.g. 0.123456*100 ->
 			// 12.35. If nothing was bought, hap is 0 and the float division gives NaN or Infinity.
 			saigototalsuryul.text = "수익률 : " + Mathf.Round((float)(PlayerPrefs.GetInt("cha")-PlayerPrefs.GetInt("hap"))/(float)PlayerPrefs.GetInt("hap")*100f/0.01f)*0.01f + "%";
-			// The record test uses money over firstmoney, but the value stored is the cha/hap
-			// rate, so the compared and stored figures can differ.
-			if (Mathf.Round ((float)(PlayerPrefs.GetInt ("money") - firstmoney) / (float)firstmoney * 100f / 0.01f) * 0.01f >  PlayerPrefs.GetFloat ("kiroylul")) 
+			// The record test compares the same cha/hap rate that it stores.
+			if (Mathf.Round((float)(PlayerPrefs.GetInt("cha")-PlayerPrefs.GetInt("hap"))/(float)PlayerPrefs.GetInt("hap")*100f/0.01f)*0.01f >  PlayerPrefs.GetFloat ("kiroylul")) 
 			{
 				PlayerPrefs.SetFloat ("kiroylul", Mathf.Round((float)(PlayerPrefs.GetInt("cha")-PlayerPrefs.GetInt("hap"))/(float)PlayerPrefs.GetInt("hap")*100f/0.01f)*0.01f);
 			}

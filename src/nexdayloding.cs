@@ -12,8 +12,8 @@ public class nexdayloding : MonoBehaviour {
         // 2.4 s.
         StartCoroutine(bulss());
         
-        // k is 0 to 9 and checks run top-down, so 0 and 1 share the final branch.
-        k = Random.Range(0, 10);
+        // k is 0 to 10 and checks run top-down, so 0 and 1 share the final branch.
+        k = Random.Range(0, 11);
         if (k > 9)
         {
          ment.text = "서두르지 말라, 급히 먹은 밥에 체하기마련이다  \n이건희 회장, 삼성그룹";
