@@ -14,7 +14,7 @@ public class addmob : MonoBehaviour {
         // Seeds the counter only on first run, so later runs keep their stored value.
         if (!PlayerPrefs.HasKey("t"))
         {
-            PlayerPrefs.SetFloat("t",4);
+            PlayerPrefs.SetInt("t",4);
         }
 
         this.interAd = new InterstitialAd("YOUR_INTERSTITIAL_AD_UNIT_ID");//한차례만 사용하세요~

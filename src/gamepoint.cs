@@ -166,7 +166,7 @@ public class gamepoint : MonoBehaviour {
 	}
 
 	public void nextdays(){
-		// "t" is only increased here, never read.
+		// "t" counts the days; addmob shows an interstitial whenever it is a multiple of 3.
 		PlayerPrefs.SetInt ("t", PlayerPrefs.GetInt ("t") + 1);
 		PlayerPrefs.SetInt ("zziras", 1);
 		// Incremented before resullt runs, so the day-7 settlement happens on the sixth nextdays
