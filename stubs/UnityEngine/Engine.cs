@@ -11,7 +11,7 @@ namespace UnityEngine
 {
     public static class Engine
     {
-        public const double FrameSeconds = 0.1;
+        const double FrameSeconds = 0.1;
 
         public static readonly Dictionary<string, Action> Scenes = new Dictionary<string, Action>();
 
@@ -37,7 +37,7 @@ namespace UnityEngine
         /// Something is left to do: a coroutine waits, a scene load is pending or a component has
         /// not started.
         /// </summary>
-        public static bool Busy
+        static bool Busy
         {
             get
             {
