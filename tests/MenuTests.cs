@@ -1,4 +1,4 @@
-using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -9,7 +9,7 @@ public class MenuTests : Play
     {
         Begin("intro");
 
-        Assert.Contains("text1: .\ntext1: ..\ntext1: ...\nscene main\n", Printed.Replace("\r", ""));
+        Assert.Contains("text1: .\ntext1: ..\ntext1: ...\nscene main\n", Printed);
         Assert.NotNull(GameObject.Find("maingm"));
     }
 
@@ -125,22 +125,14 @@ public class MenuTests : Play
     public void LoadingScreenDrawsEachQuoteThenLoadsTheSceneInCh()
     {
         PlayerPrefs.SetString("ch", "main");
-        HashSet<string> quotes = new HashSet<string>();
         for (int i = 0; i < 300; i++)
         {
             Begin("llod");
             Assert.NotNull(GameObject.Find("maingm"));
         }
 
-        foreach (string line in Printed.Replace("\r", "").Split('\n'))
-        {
-            if (line.StartsWith("ment: "))
-            {
-                quotes.Add(line);
-            }
-        }
-        Assert.Equal(10, quotes.Count);
-        Assert.Contains("junjun: ..\njunjun: ...\nscene main\n", Printed.Replace("\r", ""));
+        Assert.Equal(10, Printed.Split('\n').Where(l => l.StartsWith("ment: ")).Distinct().Count());
+        Assert.Contains("junjun: ..\njunjun: ...\nscene main\n", Printed);
     }
 
     [Fact]

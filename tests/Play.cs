@@ -25,7 +25,7 @@ public abstract class Play : IDisposable
         Console.SetOut(console);
     }
 
-    protected string Printed { get { return printed.ToString(); } }
+    protected string Printed { get { return printed.ToString().Replace("\r", ""); } }
 
     protected static void Begin(string scene)
     {

@@ -139,7 +139,7 @@ public class StageTests : Play
         Assert.Equal((g.todaydayprice[0] - before[0]).ToString(), g.rlttsuic[0].text);
         Assert.Equal("", g.rlttsuic[1].text);
         Assert.Contains("show result", Printed);
-        Assert.Contains("nexttday: 다음날...\nhide nextdayloding(Clone)", Printed.Replace("\r", ""));
+        Assert.Contains("nexttday: 다음날...\nhide nextdayloding(Clone)", Printed);
         Assert.InRange(Engine.Time - pressed, 2.4, 2.55);
     }
 
@@ -159,7 +159,7 @@ public class StageTests : Play
             Press("nextdays");
         }
 
-        Assert.Equal(10, Printed.Replace("\r", "").Split('\n').Where(l => l.StartsWith("ment: ")).Distinct().Count());
+        Assert.Equal(10, Printed.Split('\n').Where(l => l.StartsWith("ment: ")).Distinct().Count());
     }
 
     [Fact]
