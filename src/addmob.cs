@@ -25,9 +25,9 @@ public class addmob : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-        // Checked every frame; hochol bumps the counter, so the check fails on the next frame and
-        // Show is not repeated.
-        if (PlayerPrefs.GetInt("t") % 3 == 0)
+        // Checked every frame once the interstitial has loaded; hochol bumps the counter, so the
+        // check fails on the next frame and Show is not repeated.
+        if (PlayerPrefs.GetInt("t") % 3 == 0 && interAd.IsLoaded())
         {
             hochol();
         }

@@ -134,8 +134,8 @@ public class gamepoint : MonoBehaviour {
 			saigototalsu .text = "총수익 : " +(PlayerPrefs.GetInt("money") - firstmoney) + "원";
 			// The return rate is (cha - hap) / hap, i.e. sale proceeds plus end holdings over
 			// total spent. The /0.01 then *0.01 rounds to two decimals, e.g. 0.123456*100 ->
-			// 12.35. If nothing was bought, hap is 0 and the float division gives NaN or Infinity.
-			saigototalsuryul.text = "수익률 : " + Mathf.Round((float)(PlayerPrefs.GetInt("cha")-PlayerPrefs.GetInt("hap"))/(float)PlayerPrefs.GetInt("hap")*100f/0.01f)*0.01f + "%";
+			// 12.35. If nothing was bought, hap is 0 and the rate shows 0.
+			saigototalsuryul.text = "수익률 : " + (PlayerPrefs.GetInt("hap") == 0 ? 0f : Mathf.Round((float)(PlayerPrefs.GetInt("cha")-PlayerPrefs.GetInt("hap"))/(float)PlayerPrefs.GetInt("hap")*100f/0.01f)*0.01f) + "%";
 			// The record test compares the same cha/hap rate that it stores.
 			if (Mathf.Round((float)(PlayerPrefs.GetInt("cha")-PlayerPrefs.GetInt("hap"))/(float)PlayerPrefs.GetInt("hap")*100f/0.01f)*0.01f >  PlayerPrefs.GetFloat ("kiroylul")) 
 			{
@@ -696,8 +696,8 @@ public class gamepoint : MonoBehaviour {
 
 		totalsu.text = "" + Total;
 		// Portfolio change rate weights each price by shares held. With no holdings, yestoday is 0
-		// and the division gives NaN.
-		totalsuryul.text = "" + Mathf.Round (-(100f - (float)today / (float)yestoday * 100f) / 0.01f) * 0.01f + "%";
+		// and the rate shows 0.
+		totalsuryul.text = "" + (yestoday == 0 ? 0f : Mathf.Round (-(100f - (float)today / (float)yestoday * 100f) / 0.01f) * 0.01f) + "%";
 		totalaverages.text ="평가잔고:" + (PlayerPrefs.GetInt ("money") + Totalcash);
 		if (Todayn == 7) {
 			// Holdings are valued at day-7 prices and added to cash and to cha only on the last

@@ -12,10 +12,15 @@ public class mussixxx : MonoBehaviour {
 	
 	}
     /// <summary>
-    /// GameObject.Find only sees active objects and matches them by exact name.
+    /// GameObject.Find only sees active objects and matches them by exact name, so once the music
+    /// is off it finds nothing and there is nothing left to switch off.
     /// </summary>
     public void muxicxx()
     {
-        GameObject.Find("BGM").SetActive(false);
+        GameObject bgm = GameObject.Find("BGM");
+        if (bgm != null)
+        {
+            bgm.SetActive(false);
+        }
     }
 }

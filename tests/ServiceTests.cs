@@ -15,6 +15,8 @@ public class ServiceTests : Play
         Assert.DoesNotContain("interstitial", Printed);
 
         Press("gotomain");
+        Assert.DoesNotContain("interstitial", Printed);
+        Engine.Frame();
 
         Assert.Contains("interstitial YOUR_INTERSTITIAL_AD_UNIT_ID", Printed);
         Assert.Equal(7, PlayerPrefs.GetInt("t"));

@@ -1,7 +1,9 @@
 // Stand-in for the Google Mobile Ads plugin, which can't be had here: no ad network is called. The
-// banner hands its calls on to an IGoogleMobileAdsBannerClient, and the interstitial prints itself.
+// banner hands its calls on to an IGoogleMobileAdsBannerClient; the interstitial's request is
+// answered on the next frame, and only a loaded interstitial prints itself when shown.
 using System;
 using GoogleMobileAds.Common;
+using UnityEngine;
 
 namespace GoogleMobileAds.Api
 {
@@ -44,6 +46,7 @@ namespace GoogleMobileAds.Api
     public class InterstitialAd
     {
         readonly string adUnitId;
+        double requestedAt = double.MaxValue;
 
         public InterstitialAd(string adUnitId)
         {
@@ -52,11 +55,20 @@ namespace GoogleMobileAds.Api
 
         public void LoadAd(AdRequest request)
         {
+            requestedAt = Engine.Time;
+        }
+
+        public bool IsLoaded()
+        {
+            return Engine.Time > requestedAt;
         }
 
         public void Show()
         {
-            Console.WriteLine("interstitial " + adUnitId);
+            if (IsLoaded())
+            {
+                Console.WriteLine("interstitial " + adUnitId);
+            }
         }
     }
 }
