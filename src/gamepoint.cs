@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using System.Collections.Generic;
 
 public class gamepoint : MonoBehaviour {
 	public Text day; // today
@@ -40,29 +39,6 @@ public class gamepoint : MonoBehaviour {
 	int Todayn; // today n
 	int firstmoney; // for MOENY
 
-	static Dictionary<string, int> lookup1;
-
-	static Dictionary<string, int> lookup2;
-	static Dictionary<string, int> lookup3;
-	static Dictionary<string, int> lookup4;
-	static Dictionary<string, int> lookup5;
-
-	static Dictionary<string, int> lookup6;
-	static Dictionary<string, int> lookup7;
-	static Dictionary<string, int> lookup8;
-	static Dictionary<string, int> lookup9;
-
-	static Dictionary<string, int> lookup10;
-	static Dictionary<string, int> lookup11;
-	static Dictionary<string, int> lookup12;
-	static Dictionary<string, int> lookup13;
-
-	static Dictionary<string, int> lookup14;
-	static Dictionary<string, int> lookup15;
-	static Dictionary<string, int> lookup16;
-	static Dictionary<string, int> lookup17;
-
-	static Dictionary<string, int> lookup18;
 	// Use this for initialization
 	void Start () {
 		// zziras, hap and cha are reset each run so news can be drawn on day 1 and the return
