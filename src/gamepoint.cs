@@ -229,10 +229,10 @@ public class gamepoint : MonoBehaviour {
 		}
 		// The loading overlay is spawned under pl and reset to that parent's local origin and
 		// scale. A z scale of 0 flattens it, which doesn't matter for UI.
-		GameObject howl = Instantiate (nextdayloding, this.transform.position, this.transform.rotation) as GameObject;
-		howl.transform.SetParent (pl.transform);
-		howl.transform.localScale = new Vector3 (1, 1,0);
-		howl.transform.localPosition = new Vector3 (0,0,0);
+		GameObject loading = Instantiate (nextdayloding, this.transform.position, this.transform.rotation) as GameObject;
+		loading.transform.SetParent (pl.transform);
+		loading.transform.localScale = new Vector3 (1, 1,0);
+		loading.transform.localPosition = new Vector3 (0,0,0);
 		resullt ();
 		result.SetActive (true);
 		// Hints are cleared only after the prices use them, so each news draw affects exactly one
@@ -914,9 +914,9 @@ public class gamepoint : MonoBehaviour {
 	}
 	public void toomuch(){
 		// Each refused buy spawns a new popup under tomuchpi, and they are never removed here.
-		GameObject howl = Instantiate (tomuch, this.transform.position, this.transform.rotation) as GameObject;
-		howl.transform.SetParent (tomuchpi.transform);
-		howl.transform.localScale = new Vector3 (1, 1,0);
-		howl.transform.localPosition = new Vector3 (0,0,0);
+		GameObject popup = Instantiate (tomuch, this.transform.position, this.transform.rotation) as GameObject;
+		popup.transform.SetParent (tomuchpi.transform);
+		popup.transform.localScale = new Vector3 (1, 1,0);
+		popup.transform.localPosition = new Vector3 (0,0,0);
 	}
 }

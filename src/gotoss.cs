@@ -59,10 +59,10 @@ public class gotoss : MonoBehaviour {
     /// </summary>
     public void bulga()
     {
-        GameObject logdog = (GameObject)Instantiate(bulgass, transform.position, transform.rotation);
-        logdog.transform.SetParent(bulgasspi.transform);
-        logdog.transform.localScale = new Vector3(1, 1, 0);
-        logdog.transform.localPosition = new Vector3(0, 0, 0);
+        GameObject popup = (GameObject)Instantiate(bulgass, transform.position, transform.rotation);
+        popup.transform.SetParent(bulgasspi.transform);
+        popup.transform.localScale = new Vector3(1, 1, 0);
+        popup.transform.localPosition = new Vector3(0, 0, 0);
     }
     public void gamejongryo()
     {

@@ -37,13 +37,13 @@ public class leadeeer : MonoBehaviour {
     {
         // The best return is stored as a percent float. Times 100 keeps two decimals, so 12.34%
         // reports 1234, and any further digits are cut off.
-        long revive = (long)(PlayerPrefs.GetFloat("kiroylul")*100);
-        Debug.Log(revive);
-        string transverse_board_id = "YOUR_RETURN_LEADERBOARD_ID";
+        long returnScore = (long)(PlayerPrefs.GetFloat("kiroylul")*100);
+        Debug.Log(returnScore);
+        string return_board_id = "YOUR_RETURN_LEADERBOARD_ID";
 
-        Social.ReportScore(revive, transverse_board_id, success => {
+        Social.ReportScore(returnScore, return_board_id, success => {
 
-            PlayGamesPlatform.Instance.ShowLeaderboardUI(transverse_board_id);
+            PlayGamesPlatform.Instance.ShowLeaderboardUI(return_board_id);
 
         });
     }
