@@ -652,13 +652,10 @@ public class gamepoint : MonoBehaviour {
 
 
 		int Total=0;
-		int Totalprice = 0;
 		int yestoday = 0;
 		int today = 0;
 		for (int i = 0; i < 9; i++) {
 			Total += boyos [i] * ( todaydayprice [i] - yesterdayprice [i]);
-			// Totalprice adds raw price changes and is never read.
-			Totalprice += todaydayprice [i] - yesterdayprice [i];
 		}
 		for (int i = 0; i < 9; i++) {
 			yestoday += (boyos [i] * yesterdayprice [i]);

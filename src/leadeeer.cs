@@ -22,8 +22,7 @@ public class leadeeer : MonoBehaviour {
     }
     public void Zasan()
     {
-        // Score reports take a long, so the int money value is widened before sending.
-        long cas =(long)PlayerPrefs.GetInt("money");
+        long cas =PlayerPrefs.GetInt("money");
         string leader_board_id = "YOUR_ASSETS_LEADERBOARD_ID";
 
         Social.ReportScore(cas,leader_board_id,success=> {
